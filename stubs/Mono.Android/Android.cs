@@ -220,3 +220,15 @@ namespace Android.Locations
         }
     }
 }
+
+namespace Android.Graphics
+{
+    // Named by the binding's usings only.
+    internal static class NamespaceAnchor { }
+}
+
+namespace Android.Graphics.Drawables
+{
+    // Named by the binding's usings only.
+    internal static class NamespaceAnchor { }
+}

@@ -341,7 +341,7 @@ namespace Android.Runtime
             }
             var m = new Member { Owner = cls, Name = name, Signature = signature };
             if (isField) {
-                m.Field = cls.type?.GetField(name, BindingFlags.Public | BindingFlags.Static);
+                m.Field = cls.type?.GetField(name, BindingFlags.Public | (isStatic ? BindingFlags.Static : BindingFlags.Instance));
                 if (m.Field == null || Descriptor(m.Field.FieldType) != signature)
                     throw new MissingFieldException("java.lang.NoSuchFieldError: " + cls.name + "." + name + ":" + signature);
             } else {
@@ -424,6 +424,14 @@ namespace Android.Runtime
             return Dispatch(target, m.Name, m.Signature, nonvirtual ? m.Method : null, values);
         }
 
+        internal static unsafe JValue[] ArgsOf(IntPtr id, JValue* args)
+        {
+            var values = new JValue[ParseSignature(MemberOf(id).Signature).args.Count];
+            for (int i = 0; i < values.Length; i++)
+                values[i] = args[i];
+            return values;
+        }
+
         internal static object CallStatic(IntPtr id, JValue[] args)
         {
             var m = MemberOf(id);
@@ -452,6 +460,14 @@ namespace Android.Runtime
         }
 
         internal static object GetStaticField(IntPtr id) => MemberOf(id).Field.GetValue(null);
+
+        internal static object GetField(IntPtr obj, IntPtr id) => MemberOf(id).Field.GetValue(Deref(obj));
+
+        internal static void SetField(IntPtr obj, IntPtr id, object value)
+        {
+            var f = MemberOf(id).Field;
+            f.SetValue(Deref(obj), Adapt(value, f.FieldType));
+        }
 
         internal static void SetStaticField(IntPtr id, object value)
         {

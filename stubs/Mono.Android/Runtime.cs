@@ -26,14 +26,26 @@ namespace Android.Runtime
     /// <summary>One JNI call argument: a primitive or an object reference (a handle).</summary>
     public struct JValue
     {
-        internal readonly object Value;
-        public JValue(bool value) { Value = value; }
-        public JValue(int value) { Value = value; }
-        public JValue(long value) { Value = value; }
-        public JValue(float value) { Value = value; }
-        public JValue(double value) { Value = value; }
-        public JValue(IntPtr handle) { Value = handle; }
-        public JValue(IJavaObject value) { Value = value == null ? IntPtr.Zero : value.Handle; }
+        readonly long bits;
+        readonly double real;
+        readonly byte kind;
+
+        public JValue(bool value) { bits = value ? 1 : 0; real = 0; kind = 1; }
+        public JValue(int value) { bits = value; real = 0; kind = 2; }
+        public JValue(long value) { bits = value; real = 0; kind = 3; }
+        public JValue(float value) { bits = 0; real = value; kind = 4; }
+        public JValue(double value) { bits = 0; real = value; kind = 5; }
+        public JValue(IntPtr handle) { bits = (long)handle; real = 0; kind = 6; }
+        public JValue(IJavaObject value) : this(value == null ? IntPtr.Zero : value.Handle) { }
+
+        internal object Value => kind switch {
+            1 => bits != 0,
+            2 => (int)bits,
+            3 => bits,
+            4 => (float)real,
+            5 => real,
+            _ => (object)(IntPtr)bits,
+        };
     }
 
     public static class JNINativeWrapper
@@ -56,6 +68,10 @@ namespace Android.Runtime
         public static IntPtr GetStaticMethodID(IntPtr kls, string name, string signature) => JavaVM.GetMemberId(kls, name, signature, true, false);
         public static IntPtr GetStaticFieldID(IntPtr kls, string name, string signature) => JavaVM.GetMemberId(kls, name, signature, true, true);
 
+        public static IntPtr GetFieldID(IntPtr kls, string name, string signature) => JavaVM.GetMemberId(kls, name, signature, false, true);
+        public static IntPtr GetObjectField(IntPtr jobject, IntPtr fieldID) => JavaVM.NewLocalRef(JavaVM.GetField(jobject, fieldID));
+        public static void SetField(IntPtr jobject, IntPtr fieldID, IntPtr value) => JavaVM.SetField(jobject, fieldID, JavaVM.Deref(value));
+
         public static IntPtr GetStaticObjectField(IntPtr kls, IntPtr fieldID) => JavaVM.NewLocalRef(JavaVM.GetStaticField(fieldID));
         public static void SetStaticField(IntPtr kls, IntPtr fieldID, IntPtr value) => JavaVM.SetStaticField(fieldID, JavaVM.Deref(value));
 
@@ -75,6 +91,8 @@ namespace Android.Runtime
         public static IntPtr CallObjectMethod(IntPtr obj, IntPtr id, params JValue[] args) => JavaVM.NewLocalRef(JavaVM.Call(obj, id, false, args));
 
         public static void CallNonvirtualVoidMethod(IntPtr obj, IntPtr kls, IntPtr id, params JValue[] args) => JavaVM.Call(obj, id, true, args);
+        public static unsafe void CallVoidMethod(IntPtr obj, IntPtr id, JValue* args) => JavaVM.Call(obj, id, false, JavaVM.ArgsOf(id, args));
+        public static unsafe void CallNonvirtualVoidMethod(IntPtr obj, IntPtr kls, IntPtr id, JValue* args) => JavaVM.Call(obj, id, true, JavaVM.ArgsOf(id, args));
         public static bool CallNonvirtualBooleanMethod(IntPtr obj, IntPtr kls, IntPtr id, params JValue[] args) => (bool)JavaVM.Call(obj, id, true, args);
         public static int CallNonvirtualIntMethod(IntPtr obj, IntPtr kls, IntPtr id, params JValue[] args) => (int)JavaVM.Call(obj, id, true, args);
         public static IntPtr CallNonvirtualObjectMethod(IntPtr obj, IntPtr kls, IntPtr id, params JValue[] args) => JavaVM.NewLocalRef(JavaVM.Call(obj, id, true, args));
