@@ -1,0 +1,101 @@
+using System;
+using System.Linq;
+using System.Xml.Linq;
+using Microsoft.Xna.Framework;
+
+namespace Lordator.XNAEngine.Animations
+{
+    /// <summary>
+    /// Shows the frames of a sprite sheet one after another. The sheet holds Frames frames, FramesInRow in a row;
+    /// FramesOrder lists the frames to play (comma or space separated), else all frames are played in turn.
+    /// </summary>
+    public class FrameAnimation : Animation
+    {
+        #region Public Properties
+
+        public int FrameInterval { get; private set; }
+
+        public int Frames { get; private set; }
+
+        public int FramesInRow { get; private set; }
+
+        public bool AutoPlay { get; private set; }
+
+        public bool PlayOnClick { get; private set; }
+
+        /// <summary>
+        /// The frame of the sheet shown now.
+        /// </summary>
+        public int CurrentFrame
+        {
+            get { return _framesOrder[Step]; }
+        }
+
+        #endregion
+
+        #region Private Data
+
+        private readonly int[] _framesOrder;
+        private readonly bool _isLooping;
+
+        #endregion
+
+        #region Constructor
+
+        public FrameAnimation(XElement animationData)
+        {
+            FrameInterval = (int)animationData.Attribute("FrameInterval");
+            Frames = Math.Max(1, (int)animationData.Attribute("Frames"));
+            FramesInRow = Math.Max(1, (int?)animationData.Attribute("FramesInRow") ?? Frames);
+            _isLooping = (bool?)animationData.Attribute("IsLooping") ?? false;
+            AutoPlay = (bool?)animationData.Attribute("AutoPlay") ?? false;
+            PlayOnClick = (bool?)animationData.Attribute("PlayOnClick") ?? false;
+
+            var order = (string)animationData.Attribute("FramesOrder");
+            _framesOrder = string.IsNullOrWhiteSpace(order)
+                ? Enumerable.Range(0, Frames).ToArray()
+                : order.Split(new[] { ',', ' ', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
+        }
+
+        #endregion
+
+        #region Protected Properties
+
+        protected override int StepDuration
+        {
+            get { return FrameInterval; }
+        }
+
+        protected override int StepCount
+        {
+            get { return _framesOrder.Length; }
+        }
+
+        protected override bool IsLooping
+        {
+            get { return _isLooping; }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        public void PlayAnimation()
+        {
+            Play();
+        }
+
+        /// <summary>
+        /// The part of a sheet of the given size that holds the current frame.
+        /// </summary>
+        public Rectangle GetFrameRect(int sheetWidth, int sheetHeight)
+        {
+            var rows = (Frames + FramesInRow - 1) / FramesInRow;
+            var width = sheetWidth / FramesInRow;
+            var height = sheetHeight / rows;
+            return new Rectangle(CurrentFrame % FramesInRow * width, CurrentFrame / FramesInRow * height, width, height);
+        }
+
+        #endregion
+    }
+}

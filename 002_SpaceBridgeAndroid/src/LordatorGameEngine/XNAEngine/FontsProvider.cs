@@ -1,0 +1,66 @@
+using System.Collections.Generic;
+using System.Linq;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+
+namespace Lordator.XNAEngine
+{
+    /// <summary>
+    /// Loads the fonts the game names ("Fonts/BigFont" is Content/Fonts/BigFont.xnb) step by step while the
+    /// loading screen shows.
+    /// </summary>
+    public static class FontsProvider
+    {
+        #region Private Data
+
+        private static readonly List<string> _fontNames = new List<string>();
+        private static readonly Dictionary<string, SpriteFont> _fonts = new Dictionary<string, SpriteFont>();
+
+        #endregion
+
+        #region Public Properties
+
+        public static bool IsLoaded
+        {
+            get { return _fontNames.All(f => _fonts.ContainsKey(f)); }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        public static void AddFont(string fontName)
+        {
+            if (!_fontNames.Contains(fontName))
+            {
+                _fontNames.Add(fontName);
+            }
+        }
+
+        /// <summary>
+        /// Loads the next font, or all that are left when loadAll is set.
+        /// </summary>
+        public static void LoadStep(ContentManager contentManager, bool loadAll)
+        {
+            foreach (var fontName in _fontNames.Where(f => !_fonts.ContainsKey(f)).ToList())
+            {
+                _fonts[fontName] = contentManager.Load<SpriteFont>(fontName);
+                if (!loadAll)
+                {
+                    return;
+                }
+            }
+        }
+
+        /// <summary>
+        /// A font loaded before, or null.
+        /// </summary>
+        public static SpriteFont GetFont(string fontName)
+        {
+            SpriteFont font;
+            return _fonts.TryGetValue(fontName, out font) ? font : null;
+        }
+
+        #endregion
+    }
+}

@@ -1,0 +1,91 @@
+using System;
+using Microsoft.Xna.Framework;
+using Lordator.XNAEngine.Sounds;
+
+namespace Lordator.XNAEngine
+{
+    /// <summary>
+    /// A sprite that is clicked by a touch (or, on the desktop, the left mouse button) that goes down and is
+    /// lifted inside its area; a click plays the common button sound and raises OnClick.
+    /// </summary>
+    public class GameButton : GameSprite
+    {
+        #region Public Properties
+
+        /// <summary>
+        /// The sound (by name in the SoundsProvider) that every button plays when clicked.
+        /// </summary>
+        public static string CommonButtonSoundsFile { get; set; }
+
+        public string Action { get; set; }
+
+        public event Action OnClick;
+
+        /// <summary>
+        /// The size of the area that takes touches; the size of the sprite when not set.
+        /// </summary>
+        public Vector2? Size { get; set; }
+
+        #endregion
+
+        #region Constructor
+
+        public GameButton(string assetName, string action)
+            : base(assetName)
+        {
+            Action = action;
+        }
+
+        #endregion
+
+        #region Protected Properties
+
+        protected override Rectangle Bounds
+        {
+            get
+            {
+                if (!Size.HasValue)
+                {
+                    return base.Bounds;
+                }
+                var position = WorldPosition;
+                return new Rectangle((int)position.X, (int)position.Y, (int)(Size.Value.X * WorldScale), (int)(Size.Value.Y * WorldScale));
+            }
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        public override void Update(RenderContext renderContext)
+        {
+            if (CanDraw && IsClicked(renderContext, Bounds))
+            {
+                Click();
+            }
+            base.Update(renderContext);
+        }
+
+        #endregion
+
+        #region Private Methods
+
+        private void Click()
+        {
+            if (!string.IsNullOrEmpty(CommonButtonSoundsFile))
+            {
+                SoundsProvider.PlaySound(CommonButtonSoundsFile);
+            }
+            if (FrameAnimation != null && FrameAnimation.PlayOnClick)
+            {
+                FrameAnimation.PlayAnimation();
+            }
+            if (OnClick != null)
+            {
+                OnClick();
+            }
+        }
+
+        #endregion
+    }
+}

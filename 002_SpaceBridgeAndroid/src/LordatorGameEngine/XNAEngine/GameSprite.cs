@@ -1,0 +1,147 @@
+using Microsoft.Xna.Framework;
+using Microsoft.Xna.Framework.Content;
+using Microsoft.Xna.Framework.Graphics;
+using Lordator.XNAEngine.Animations;
+
+namespace Lordator.XNAEngine
+{
+    /// <summary>
+    /// An object drawn as a texture (the asset "Textures/frame" is the file Content/Textures/frame.png), or a part
+    /// of it: the frame of its FrameAnimation or the DrawRect that its owner chooses; its OpacityAnimation fades it.
+    /// </summary>
+    public class GameSprite : GameObject2D
+    {
+        #region Public Properties
+
+        public string AssetName { get; private set; }
+
+        public Texture2D Texture { get; private set; }
+
+        /// <summary>
+        /// The part of the texture that is drawn; the whole texture when not set.
+        /// </summary>
+        public Rectangle? DrawRect { get; set; }
+
+        public FrameAnimation FrameAnimation { get; set; }
+
+        public OpacityAnimation OpacityAnimation { get; set; }
+
+        /// <summary>
+        /// The width of the texture, or of one frame of it when the sprite has a FrameAnimation.
+        /// </summary>
+        public float Width
+        {
+            get { return FrameRect.Width; }
+        }
+
+        public float Height
+        {
+            get { return FrameRect.Height; }
+        }
+
+        #endregion
+
+        #region Protected Properties
+
+        /// <summary>
+        /// The current frame of the FrameAnimation, else the whole texture.
+        /// </summary>
+        protected Rectangle FrameRect
+        {
+            get
+            {
+                if (Texture == null)
+                {
+                    return Rectangle.Empty;
+                }
+                return FrameAnimation == null ? Texture.Bounds : FrameAnimation.GetFrameRect(Texture.Width, Texture.Height);
+            }
+        }
+
+        /// <summary>
+        /// The part of the texture that is drawn.
+        /// </summary>
+        protected Rectangle SourceRect
+        {
+            get { return FrameAnimation == null && DrawRect.HasValue ? DrawRect.Value : FrameRect; }
+        }
+
+        /// <summary>
+        /// The area the sprite covers in the view.
+        /// </summary>
+        protected virtual Rectangle Bounds
+        {
+            get
+            {
+                var position = WorldPosition;
+                var source = SourceRect;
+                return new Rectangle((int)position.X, (int)position.Y, (int)(source.Width * WorldScale), (int)(source.Height * WorldScale));
+            }
+        }
+
+        #endregion
+
+        #region Constructor
+
+        public GameSprite(string assetName)
+        {
+            AssetName = assetName;
+        }
+
+        #endregion
+
+        #region Public Methods
+
+        public override void Initialize()
+        {
+            if (FrameAnimation != null && FrameAnimation.AutoPlay)
+            {
+                FrameAnimation.PlayAnimation();
+            }
+            base.Initialize();
+        }
+
+        public override void LoadContent(ContentManager contentManager, bool isLocal)
+        {
+            if (!string.IsNullOrEmpty(AssetName))
+            {
+                Texture = contentManager.LoadTexture(AssetName);
+            }
+            base.LoadContent(contentManager, isLocal);
+        }
+
+        public override void Update(RenderContext renderContext)
+        {
+            if (FrameAnimation != null)
+            {
+                if (FrameAnimation.PlayOnClick && !FrameAnimation.IsPlaying && IsClicked(renderContext, Bounds))
+                {
+                    FrameAnimation.PlayAnimation();
+                }
+                FrameAnimation.Update(renderContext.GameTime);
+            }
+            if (OpacityAnimation != null)
+            {
+                OpacityAnimation.Update(renderContext.GameTime);
+            }
+            base.Update(renderContext);
+        }
+
+        public override void Draw(RenderContext renderContext)
+        {
+            if (!CanDraw)
+            {
+                return;
+            }
+            if (Texture != null)
+            {
+                var opacity = OpacityAnimation == null ? 1f : OpacityAnimation.Opacity;
+                renderContext.SpriteBatch.Draw(Texture, WorldPosition, SourceRect, Color.White * opacity,
+                    0f, Vector2.Zero, WorldScale, SpriteEffects.None, 0f);
+            }
+            base.Draw(renderContext);
+        }
+
+        #endregion
+    }
+}
