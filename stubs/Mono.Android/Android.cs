@@ -134,6 +134,10 @@ namespace Android.Views
         }
 
         public bool PerformClick() => (bool)CallJava("performClick", "()Z");
+
+        /// <summary>The laid-out size in pixels.</summary>
+        public int Width => (int)CallJava("getWidth", "()I");
+        public int Height => (int)CallJava("getHeight", "()I");
     }
 
     [Register("android/view/ViewGroup", DoNotGenerateAcw = true)]

@@ -4,6 +4,13 @@ using System.Collections.Generic;
 
 namespace android.util
 {
+    /// <summary>The system log: one line per message on the error stream, as logcat shows it.</summary>
+    public static class Log
+    {
+        public static void i(string tag, string msg) => System.Console.Error.WriteLine("I/" + tag + ": " + msg);
+        public static void w(string tag, string msg) => System.Console.Error.WriteLine("W/" + tag + ": " + msg);
+    }
+
     public interface AttributeSet
     {
         string getAttributeValue(string ns, string name);
@@ -42,11 +49,22 @@ namespace android.view
         public const int VISIBLE = 0, INVISIBLE = 4, GONE = 8;
         readonly android.content.Context context;
         int visibility = VISIBLE;
+        int width, height;
 
         public View(android.content.Context context) { this.context = context; }
 
         public android.content.Context getContext() => context;
         public int getVisibility() => visibility;
+        public int getWidth() => width;
+        public int getHeight() => height;
+
+        /// <summary>Lays the view out at the given size in pixels.</summary>
+        public void layout(int width, int height)
+        {
+            this.width = width;
+            this.height = height;
+        }
+
         public void setVisibility(int visibility) { this.visibility = visibility; }
         public ViewGroup getParent() { return parent; }
         internal ViewGroup parent;

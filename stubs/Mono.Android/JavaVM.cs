@@ -508,6 +508,9 @@ namespace Android.Runtime
             }
         }
 
+        /// <summary>A Java value as the given Java-side type (a checked cast; a managed peer gets a proxy for the interface).</summary>
+        public static object Cast(object value, Type type) => Adapt(value, type);
+
         static object Adapt(object value, Type type)
         {
             if (value == null || type.IsInstanceOfType(value))
