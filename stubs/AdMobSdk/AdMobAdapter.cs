@@ -1,6 +1,6 @@
 // Stands for the AdMob SDK 6.4.1 classes com.google.ads.mediation.admob.AdMobAdapter, AdMobAdapterExtras and
 // AdMobAdapterServerParameters (written from the binding's calls): AdMob mediated as a network, through an AdView or InterstitialAd.
-using System.Linq;
+using Android.Runtime;
 using com.google.ads.mediation;
 
 namespace com.google.ads.mediation.admob
@@ -46,6 +46,7 @@ namespace com.google.ads.mediation.admob
         public java.lang.Class getServerParametersType() => java.lang.Class.forName("com.google.ads.mediation.admob.AdMobAdapterServerParameters");
         public android.view.View getBannerView() => adView;
 
+        // Called virtually (as Java does), so a managed subclass's override of the factory is reached.
         protected AdView a(android.app.Activity activity, AdSize adSize, string adUnitId) => new AdView(activity, adSize, adUnitId);
         protected InterstitialAd a(android.app.Activity activity, string adUnitId) => new InterstitialAd(activity, adUnitId);
 
@@ -54,7 +55,8 @@ namespace com.google.ads.mediation.admob
             AdSize adSize, MediationAdRequest mediationAdRequest, AdMobAdapterExtras extras)
         {
             var size = extras != null && extras.getUseExactAdSize() || adSize == null ? adSize : adSize.findBestSize(standardSizes) ?? adSize;
-            adView = a(activity, size, serverParameters?.adUnitId);
+            adView = (AdView)JavaVM.Dispatch(this, "a", "(Landroid/app/Activity;Lcom/google/ads/AdSize;Ljava/lang/String;)Lcom/google/ads/AdView;", null,
+                activity, size, serverParameters?.adUnitId);
             adView.setAdListener(new BannerEvents(this, listener));
             adView.loadAd(BuildRequest(mediationAdRequest, extras));
         }
@@ -62,7 +64,8 @@ namespace com.google.ads.mediation.admob
         public void requestInterstitialAd(MediationInterstitialListener listener, android.app.Activity activity, AdMobAdapterServerParameters serverParameters,
             MediationAdRequest mediationAdRequest, AdMobAdapterExtras extras)
         {
-            interstitial = a(activity, serverParameters?.adUnitId);
+            interstitial = (InterstitialAd)JavaVM.Dispatch(this, "a", "(Landroid/app/Activity;Ljava/lang/String;)Lcom/google/ads/InterstitialAd;", null,
+                activity, serverParameters?.adUnitId);
             interstitial.setAdListener(new InterstitialEvents(this, listener));
             interstitial.loadAd(BuildRequest(mediationAdRequest, extras));
         }
