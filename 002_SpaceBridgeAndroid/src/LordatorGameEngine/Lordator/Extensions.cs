@@ -37,7 +37,7 @@ namespace Lordator
         /// Loads the texture asset "Textures/frame" from the file Textures/frame.png under the content root, once
         /// per content manager.
         /// </summary>
-        public static Texture2D LoadTexture(this ContentManager contentManager, string assetName)
+        internal static Texture2D LoadTexture(this ContentManager contentManager, string assetName)
         {
             var textures = _textures.GetOrCreateValue(contentManager);
             Texture2D texture;
@@ -58,7 +58,7 @@ namespace Lordator
         /// <summary>
         /// Fills a rectangle with a colour (after LoadContent; before it nothing is drawn).
         /// </summary>
-        public static void DrawRectangle(this SpriteBatch spriteBatch, Rectangle rectangle, Color color)
+        internal static void DrawRectangle(this SpriteBatch spriteBatch, Rectangle rectangle, Color color)
         {
             if (_pixel != null)
             {

@@ -55,7 +55,7 @@ namespace Lordator.XNAEngine
         /// <summary>
         /// A font loaded before, or null.
         /// </summary>
-        public static SpriteFont GetFont(string fontName)
+        internal static SpriteFont GetFont(string fontName)
         {
             SpriteFont font;
             return _fonts.TryGetValue(fontName, out font) ? font : null;

@@ -24,7 +24,7 @@ namespace Lordator.XNAEngine
         /// <summary>
         /// The size of the area that takes touches; the size of the sprite when not set.
         /// </summary>
-        public Vector2? Size { get; set; }
+        internal Vector2? Size { get; set; }
 
         #endregion
 

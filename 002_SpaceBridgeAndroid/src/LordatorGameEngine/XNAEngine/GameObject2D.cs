@@ -22,7 +22,7 @@ namespace Lordator.XNAEngine
         /// </summary>
         public bool CanDraw { get; set; }
 
-        public GameObject2D Parent { get; private set; }
+        internal GameObject2D Parent { get; private set; }
 
         public IList<GameObject2D> Children
         {
@@ -32,17 +32,17 @@ namespace Lordator.XNAEngine
         /// <summary>
         /// The place relative to the parent.
         /// </summary>
-        public Vector2 LocalPosition { get; private set; }
+        internal Vector2 LocalPosition { get; private set; }
 
         /// <summary>
         /// The place in the view.
         /// </summary>
-        public Vector2 WorldPosition
+        internal Vector2 WorldPosition
         {
             get { return Parent == null ? LocalPosition : Parent.WorldPosition + LocalPosition * Parent.WorldScale; }
         }
 
-        public float WorldScale
+        internal float WorldScale
         {
             get { return Parent == null ? _scale : Parent.WorldScale * _scale; }
         }

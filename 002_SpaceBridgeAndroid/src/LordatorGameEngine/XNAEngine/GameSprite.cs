@@ -13,9 +13,9 @@ namespace Lordator.XNAEngine
     {
         #region Public Properties
 
-        public string AssetName { get; private set; }
+        private string AssetName { get; set; }
 
-        public Texture2D Texture { get; private set; }
+        private Texture2D Texture { get; set; }
 
         /// <summary>
         /// The part of the texture that is drawn; the whole texture when not set.

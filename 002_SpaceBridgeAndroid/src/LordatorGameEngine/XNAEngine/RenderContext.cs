@@ -35,7 +35,7 @@ namespace Lordator.XNAEngine
         /// <summary>
         /// Scales and centres the view in the window, keeping its aspect ratio.
         /// </summary>
-        public Matrix ViewTransform
+        internal Matrix ViewTransform
         {
             get
             {
@@ -68,7 +68,7 @@ namespace Lordator.XNAEngine
         /// <summary>
         /// Maps a point of the window (in pixels) into the view.
         /// </summary>
-        public Vector2 ToView(Vector2 windowPoint)
+        internal Vector2 ToView(Vector2 windowPoint)
         {
             return Vector2.Transform(windowPoint, Matrix.Invert(ViewTransform));
         }

@@ -12,7 +12,7 @@ namespace Lordator.XNAEngine.Animations
 
         public event Action Completed;
 
-        public bool IsPlaying { get; private set; }
+        internal bool IsPlaying { get; private set; }
 
         #endregion
 
@@ -57,7 +57,7 @@ namespace Lordator.XNAEngine.Animations
 
         #region Public Methods
 
-        public void Update(GameTime gameTime)
+        internal void Update(GameTime gameTime)
         {
             if (!IsPlaying)
             {

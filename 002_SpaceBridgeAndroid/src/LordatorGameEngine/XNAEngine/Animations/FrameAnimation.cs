@@ -13,20 +13,14 @@ namespace Lordator.XNAEngine.Animations
     {
         #region Public Properties
 
-        public int FrameInterval { get; private set; }
+        internal bool AutoPlay { get; private set; }
 
-        public int Frames { get; private set; }
-
-        public int FramesInRow { get; private set; }
-
-        public bool AutoPlay { get; private set; }
-
-        public bool PlayOnClick { get; private set; }
+        internal bool PlayOnClick { get; private set; }
 
         /// <summary>
         /// The frame of the sheet shown now.
         /// </summary>
-        public int CurrentFrame
+        internal int CurrentFrame
         {
             get { return _framesOrder[Step]; }
         }
@@ -35,6 +29,9 @@ namespace Lordator.XNAEngine.Animations
 
         #region Private Data
 
+        private readonly int _frameInterval;
+        private readonly int _frames;
+        private readonly int _framesInRow;
         private readonly int[] _framesOrder;
         private readonly bool _isLooping;
 
@@ -44,16 +41,16 @@ namespace Lordator.XNAEngine.Animations
 
         public FrameAnimation(XElement animationData)
         {
-            FrameInterval = (int)animationData.Attribute("FrameInterval");
-            Frames = Math.Max(1, (int)animationData.Attribute("Frames"));
-            FramesInRow = Math.Max(1, (int?)animationData.Attribute("FramesInRow") ?? Frames);
+            _frameInterval = (int)animationData.Attribute("FrameInterval");
+            _frames = Math.Max(1, (int)animationData.Attribute("Frames"));
+            _framesInRow = Math.Max(1, (int?)animationData.Attribute("FramesInRow") ?? _frames);
             _isLooping = (bool?)animationData.Attribute("IsLooping") ?? false;
             AutoPlay = (bool?)animationData.Attribute("AutoPlay") ?? false;
             PlayOnClick = (bool?)animationData.Attribute("PlayOnClick") ?? false;
 
             var order = (string)animationData.Attribute("FramesOrder");
             _framesOrder = string.IsNullOrWhiteSpace(order)
-                ? Enumerable.Range(0, Frames).ToArray()
+                ? Enumerable.Range(0, _frames).ToArray()
                 : order.Split(new[] { ',', ' ', ';' }, StringSplitOptions.RemoveEmptyEntries).Select(int.Parse).ToArray();
         }
 
@@ -63,7 +60,7 @@ namespace Lordator.XNAEngine.Animations
 
         protected override int StepDuration
         {
-            get { return FrameInterval; }
+            get { return _frameInterval; }
         }
 
         protected override int StepCount
@@ -88,12 +85,12 @@ namespace Lordator.XNAEngine.Animations
         /// <summary>
         /// The part of a sheet of the given size that holds the current frame.
         /// </summary>
-        public Rectangle GetFrameRect(int sheetWidth, int sheetHeight)
+        internal Rectangle GetFrameRect(int sheetWidth, int sheetHeight)
         {
-            var rows = (Frames + FramesInRow - 1) / FramesInRow;
-            var width = sheetWidth / FramesInRow;
+            var rows = (_frames + _framesInRow - 1) / _framesInRow;
+            var width = sheetWidth / _framesInRow;
             var height = sheetHeight / rows;
-            return new Rectangle(CurrentFrame % FramesInRow * width, CurrentFrame / FramesInRow * height, width, height);
+            return new Rectangle(CurrentFrame % _framesInRow * width, CurrentFrame / _framesInRow * height, width, height);
         }
 
         #endregion

@@ -10,7 +10,7 @@ namespace Lordator.XNAEngine.Animations
         /// <summary>
         /// The opacity to draw with now.
         /// </summary>
-        public float Opacity
+        internal float Opacity
         {
             get { return _from + (_to - _from) * StepProgress; }
         }
