@@ -163,17 +163,36 @@ public class AdMobTests
     }
 
     [Fact]
-    public void CustomEventAdapterFailsWhenItsCustomEventClassCannotBeMade()
+    public void CustomEventAdapterRunsTheCustomEventItsServerParametersName()
     {
         var adapter = new CustomEventAdapter();
         var banner = new BannerListener();
-        var server = new CustomEventServerParameters { ClassName = "com.example.ads.NoSuchEvent", Label = "house", Parameter = "42" };
+        var server = new CustomEventServerParameters { ClassName = "com.example.ads.HouseBanner", Label = "house", Parameter = "320x50" };
+        var request = new MediationAdRequest(new AdRequest());
 
-        adapter.RequestBannerAd(banner, activity, server, AdSize.Banner, new MediationAdRequest(new AdRequest()), new CustomEventExtras());
+        adapter.RequestBannerAd(banner, activity, server, AdSize.Banner, request, new CustomEventExtras());
+        server.Parameter = "";
+        adapter.RequestBannerAd(banner, activity, server, AdSize.Banner, request, null);
+        server.ClassName = "com.example.ads.NoSuchEvent";
+        adapter.RequestBannerAd(banner, activity, server, AdSize.Banner, request, null);
 
-        Assert.Equal(new[] { "failed INTERNAL_ERROR" }, banner.Heard);
+        Assert.Equal(new[] { "received", "failed NO_FILL", "failed INTERNAL_ERROR" }, banner.Heard);
+        Assert.IsType<Android.Views.View>(adapter.BannerView);
         Assert.Equal("com.google.ads.mediation.customevent.CustomEventServerParameters", adapter.ServerParametersType.Name);
-        Assert.Null(adapter.BannerView);
+    }
+
+    [Android.Runtime.Register("com/example/ads/HouseBanner")]
+    class HouseBanner : Java.Lang.Object, ICustomEventBanner
+    {
+        public void RequestBannerAd(ICustomEventBannerListener p0, Activity p1, string p2, string p3, AdSize p4, MediationAdRequest p5, Java.Lang.Object p6)
+        {
+            if (string.IsNullOrEmpty(p3))
+                p0.OnFailedToReceiveAd();
+            else
+                p0.OnReceivedAd(new Android.Views.View(p1));
+        }
+
+        public void Destroy() { }
     }
 
     internal class BannerListener : Java.Lang.Object, IMediationBannerListener
