@@ -40,6 +40,14 @@ namespace Lordator.XNAEngine
 
         #region Protected Properties
 
+        /// <summary>
+        /// A button takes touches while it is drawn.
+        /// </summary>
+        protected override bool IsTouchable
+        {
+            get { return CanDraw; }
+        }
+
         protected override Rectangle Bounds
         {
             get
@@ -55,31 +63,15 @@ namespace Lordator.XNAEngine
 
         #endregion
 
-        #region Public Methods
+        #region Protected Methods
 
-        public override void Update(RenderContext renderContext)
-        {
-            if (CanDraw && IsClicked(renderContext, Bounds))
-            {
-                Click();
-            }
-            base.Update(renderContext);
-        }
-
-        #endregion
-
-        #region Private Methods
-
-        private void Click()
+        protected override void Clicked()
         {
             if (!string.IsNullOrEmpty(CommonButtonSoundsFile))
             {
                 SoundsProvider.PlaySound(CommonButtonSoundsFile);
             }
-            if (FrameAnimation != null && FrameAnimation.PlayOnClick)
-            {
-                FrameAnimation.PlayAnimation();
-            }
+            base.Clicked();
             if (OnClick != null)
             {
                 OnClick();

@@ -139,6 +139,18 @@ namespace Lordator.XNAEngine
 
         #endregion
 
+        #region Internal Methods
+
+        /// <summary>
+        /// Drops a touch that went down on the object before: its lifting will not click.
+        /// </summary>
+        internal void ForgetTouch()
+        {
+            _pressedTouchId = null;
+        }
+
+        #endregion
+
         #region Protected Methods
 
         /// <summary>

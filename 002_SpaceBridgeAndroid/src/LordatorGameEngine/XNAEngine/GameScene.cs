@@ -121,10 +121,9 @@ namespace Lordator.XNAEngine
         /// </summary>
         public virtual void Activated()
         {
-            var noTouches = new RenderContext();
             foreach (var button in _buttons)
             {
-                button.Update(noTouches);
+                button.ForgetTouch();
             }
         }
 

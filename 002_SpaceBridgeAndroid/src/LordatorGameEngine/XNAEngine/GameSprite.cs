@@ -67,6 +67,14 @@ namespace Lordator.XNAEngine
         }
 
         /// <summary>
+        /// Whether touches on the sprite count: when its FrameAnimation plays on a click.
+        /// </summary>
+        protected virtual bool IsTouchable
+        {
+            get { return FrameAnimation != null && FrameAnimation.PlayOnClick; }
+        }
+
+        /// <summary>
         /// The area the sprite covers in the view.
         /// </summary>
         protected virtual Rectangle Bounds
@@ -112,12 +120,12 @@ namespace Lordator.XNAEngine
 
         public override void Update(RenderContext renderContext)
         {
+            if (IsTouchable && IsClicked(renderContext, Bounds))
+            {
+                Clicked();
+            }
             if (FrameAnimation != null)
             {
-                if (FrameAnimation.PlayOnClick && !FrameAnimation.IsPlaying && IsClicked(renderContext, Bounds))
-                {
-                    FrameAnimation.PlayAnimation();
-                }
                 FrameAnimation.Update(renderContext.GameTime);
             }
             if (OpacityAnimation != null)
@@ -140,6 +148,18 @@ namespace Lordator.XNAEngine
                     0f, Vector2.Zero, WorldScale, SpriteEffects.None, 0f);
             }
             base.Draw(renderContext);
+        }
+
+        #endregion
+
+        #region Protected Methods
+
+        protected virtual void Clicked()
+        {
+            if (FrameAnimation != null && FrameAnimation.PlayOnClick)
+            {
+                FrameAnimation.PlayAnimation();
+            }
         }
 
         #endregion
