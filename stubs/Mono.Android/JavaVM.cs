@@ -1,6 +1,7 @@
-// Stands for the Android runtime's Java VM behind JNI: an in-process heap of Java-side objects with local/global handles,
-// classes found by their JNI names, member ids by name and signature, calls dispatched by name and signature, and managed
-// peers (Java.Lang.Object) whose registered methods the Java side reaches through their [Register] connectors.
+// Stands for the Android runtime's Java VM behind JNI, in process.
+// Java-side objects behind local/global handles, classes found by their JNI names, member ids by name and signature, calls
+// dispatched by name and signature, and managed peers (Java.Lang.Object) whose registered methods the Java side reaches
+// through their [Register] connectors.
 using System;
 using System.Collections.Generic;
 using System.IO;
