@@ -22,12 +22,16 @@ namespace Lordator.XNAEngine
         /// </summary>
         public bool CanDraw { get; set; }
 
-        internal GameObject2D Parent { get; private set; }
-
         public IList<GameObject2D> Children
         {
             get { return _children; }
         }
+
+        #endregion
+
+        #region Internal Properties
+
+        internal GameObject2D Parent { get; private set; }
 
         /// <summary>
         /// The place relative to the parent.

@@ -13,10 +13,6 @@ namespace Lordator.XNAEngine
     {
         #region Public Properties
 
-        private string AssetName { get; set; }
-
-        private Texture2D Texture { get; set; }
-
         /// <summary>
         /// The part of the texture that is drawn; the whole texture when not set.
         /// </summary>
@@ -50,11 +46,11 @@ namespace Lordator.XNAEngine
         {
             get
             {
-                if (Texture == null)
+                if (_texture == null)
                 {
                     return Rectangle.Empty;
                 }
-                return FrameAnimation == null ? Texture.Bounds : FrameAnimation.GetFrameRect(Texture.Width, Texture.Height);
+                return FrameAnimation == null ? _texture.Bounds : FrameAnimation.GetFrameRect(_texture.Width, _texture.Height);
             }
         }
 
@@ -89,11 +85,18 @@ namespace Lordator.XNAEngine
 
         #endregion
 
+        #region Private Data
+
+        private readonly string _assetName;
+        private Texture2D _texture;
+
+        #endregion
+
         #region Constructor
 
         public GameSprite(string assetName)
         {
-            AssetName = assetName;
+            _assetName = assetName;
         }
 
         #endregion
@@ -111,9 +114,9 @@ namespace Lordator.XNAEngine
 
         public override void LoadContent(ContentManager contentManager, bool isLocal)
         {
-            if (!string.IsNullOrEmpty(AssetName))
+            if (!string.IsNullOrEmpty(_assetName))
             {
-                Texture = contentManager.LoadTexture(AssetName);
+                _texture = contentManager.LoadTexture(_assetName);
             }
             base.LoadContent(contentManager, isLocal);
         }
@@ -141,10 +144,10 @@ namespace Lordator.XNAEngine
             {
                 return;
             }
-            if (Texture != null)
+            if (_texture != null)
             {
                 var opacity = OpacityAnimation == null ? 1f : OpacityAnimation.Opacity;
-                renderContext.SpriteBatch.Draw(Texture, WorldPosition, SourceRect, Color.White * opacity,
+                renderContext.SpriteBatch.Draw(_texture, WorldPosition, SourceRect, Color.White * opacity,
                     0f, Vector2.Zero, WorldScale, SpriteEffects.None, 0f);
             }
             base.Draw(renderContext);
