@@ -134,7 +134,7 @@ namespace Lordator.Electronica.Auto
           var currentScene = SceneManager.ActiveScene.SceneName;
           if(currentScene == "GameLevel")
           {
-            (Activity as Activity).MoveTaskToBack(true);
+            (AndroidGameActivity.Activity as Activity).MoveTaskToBack(true);
           }
           else
           {
