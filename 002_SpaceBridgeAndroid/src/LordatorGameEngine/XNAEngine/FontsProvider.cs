@@ -14,7 +14,7 @@ namespace Lordator.XNAEngine
         #region Private Data
 
         private static readonly List<string> _fontNames = new List<string>();
-        private static readonly Dictionary<string, SpriteFont> _fonts = new Dictionary<string, SpriteFont>();
+        private static readonly HashSet<string> _loadedFonts = new HashSet<string>();
 
         #endregion
 
@@ -22,7 +22,7 @@ namespace Lordator.XNAEngine
 
         public static bool IsLoaded
         {
-            get { return _fontNames.All(f => _fonts.ContainsKey(f)); }
+            get { return _fontNames.All(f => _loadedFonts.Contains(f)); }
         }
 
         #endregion
@@ -38,27 +38,20 @@ namespace Lordator.XNAEngine
         }
 
         /// <summary>
-        /// Loads the next font, or all that are left when loadAll is set.
+        /// Loads the next font into the content manager (which keeps it for the TextPrinters), or all that are left
+        /// when loadAll is set.
         /// </summary>
         public static void LoadStep(ContentManager contentManager, bool loadAll)
         {
-            foreach (var fontName in _fontNames.Where(f => !_fonts.ContainsKey(f)).ToList())
+            foreach (var fontName in _fontNames.Where(f => !_loadedFonts.Contains(f)).ToList())
             {
-                _fonts[fontName] = contentManager.Load<SpriteFont>(fontName);
+                contentManager.Load<SpriteFont>(fontName);
+                _loadedFonts.Add(fontName);
                 if (!loadAll)
                 {
                     return;
                 }
             }
-        }
-
-        /// <summary>
-        /// A font loaded before, or null.
-        /// </summary>
-        internal static SpriteFont GetFont(string fontName)
-        {
-            SpriteFont font;
-            return _fonts.TryGetValue(fontName, out font) ? font : null;
         }
 
         #endregion

@@ -66,12 +66,12 @@ namespace Lordator.XNAEngine
 
         #region Public Methods
 
+        /// <summary>
+        /// Adds a scene; one of the same name added before (by an earlier start of the game) is replaced.
+        /// </summary>
         public static void AddGameScene(GameScene scene)
         {
-            if (_scenes.Any(f => f.SceneName == scene.SceneName))
-            {
-                throw new ArgumentException("A scene named " + scene.SceneName + " is there already.");
-            }
+            _scenes.RemoveAll(f => f.SceneName == scene.SceneName);
             _scenes.Add(scene);
         }
 

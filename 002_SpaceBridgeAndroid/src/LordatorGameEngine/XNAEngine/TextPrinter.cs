@@ -36,7 +36,7 @@ namespace Lordator.XNAEngine
 
         public override void LoadContent(ContentManager contentManager, bool isLocal)
         {
-            _font = FontsProvider.GetFont(_fontName) ?? contentManager.Load<SpriteFont>(_fontName);
+            _font = contentManager.Load<SpriteFont>(_fontName);
             base.LoadContent(contentManager, isLocal);
         }
 
