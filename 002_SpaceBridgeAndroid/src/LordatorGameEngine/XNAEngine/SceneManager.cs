@@ -87,6 +87,7 @@ namespace Lordator.XNAEngine
             }
             _history.Clear();
             ActiveScene = null;
+            NewActiveScene = null;
             _previousScene = null;
         }
 
