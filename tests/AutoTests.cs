@@ -3,6 +3,7 @@ using System;
 using System.IO;
 using System.Linq;
 using System.Runtime.CompilerServices;
+using System.Runtime.InteropServices;
 using Lordator.Common;
 using Lordator.Games;
 using Lordator.XNAEngine;
@@ -26,7 +27,10 @@ public class AutoCollection : ICollectionFixture<AutoStart>
 /// </summary>
 public class AutoStart : IDisposable
 {
-    public Game1 Game { get; } = new Game1();
+    [DllImport("libSDL2-2.0.so.0")]
+    private static extern bool SDL_SetHint(string name, string value);
+
+    public Game1 Game { get; }
     public GameLevelScene Scene { get; }
     public GameMode ModeAtStart { get; }
     public int FramesLoading { get; }
@@ -37,7 +41,10 @@ public class AutoStart : IDisposable
         // MonoGame keeps the folder it first sees for Content/ (the test's, which holds both games' content).
         RuntimeHelpers.RunClassConstructor(typeof(TitleContainer).TypeHandle);
         AppContext.SetData("APP_CONTEXT_BASE_DIRECTORY", Path.Combine(AppContext.BaseDirectory, "Auto") + Path.DirectorySeparatorChar);
+        // Every game of the test process must take the same way to GL; Space Bridge's fixture asks for EGL.
+        SDL_SetHint("SDL_VIDEO_X11_FORCE_EGL", "1");
         new AndroidGameActivity().PerformCreate(null);
+        Game = new Game1();
         // Xvfb's GL offers at most 4 samples, as Space Bridge's activity allows for.
         var graphics = (GraphicsDeviceManager)Game.Services.GetService(typeof(IGraphicsDeviceManager));
         graphics.PreparingDeviceSettings += (sender, e) => e.GraphicsDeviceInformation.PresentationParameters.MultiSampleCount = 4;
