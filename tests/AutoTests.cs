@@ -2,9 +2,7 @@ extern alias Auto;
 using System;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Runtime.CompilerServices;
-using System.Runtime.InteropServices;
 using Lordator.Common;
 using Lordator.Games;
 using Lordator.XNAEngine;
@@ -28,9 +26,6 @@ public class AutoCollection : ICollectionFixture<AutoStart>
 /// </summary>
 public class AutoStart : IDisposable
 {
-    [DllImport("libSDL2-2.0.so.0")]
-    private static extern bool SDL_SetHint(string name, string value);
-
     public Game1 Game { get; }
     public GameLevelScene Scene { get; }
     public GameMode ModeAtStart { get; }
@@ -44,11 +39,7 @@ public class AutoStart : IDisposable
         // MonoGame keeps the folder it first sees for Content/ (the test's, which holds both games' content).
         RuntimeHelpers.RunClassConstructor(typeof(TitleContainer).TypeHandle);
         AppContext.SetData("APP_CONTEXT_BASE_DIRECTORY", Path.Combine(AppContext.BaseDirectory, "Auto") + Path.DirectorySeparatorChar);
-        // Every game of the test process must take the same way to GL; Space Bridge's fixture asks for EGL. MonoGame
-        // takes the first thread that used it for the game's thread, and xunit may start this fixture on another one.
-        SDL_SetHint("SDL_VIDEO_X11_FORCE_EGL", "1");
-        typeof(Game).Assembly.GetType("Microsoft.Xna.Framework.Threading")
-            .GetField("_mainThreadId", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, Environment.CurrentManagedThreadId);
+        TestGames.PrepareThisThread();
         Game = new Game1();
         // Xvfb's GL offers at most 4 samples, as Space Bridge's activity allows for.
         var graphics = (GraphicsDeviceManager)Game.Services.GetService(typeof(IGraphicsDeviceManager));

@@ -34,9 +34,6 @@ public class SpaceBridgeStart : IDisposable
     [DllImport("libSDL2-2.0.so.0")]
     private static extern int SDL_PushEvent(byte[] sdlEvent);
 
-    [DllImport("libSDL2-2.0.so.0")]
-    private static extern bool SDL_SetHint(string name, string value);
-
     private const int SdlQuit = 0x100;
 
     public Activity1 Activity { get; } = new Activity1();
@@ -51,8 +48,7 @@ public class SpaceBridgeStart : IDisposable
         // the scene data is read from Space Bridge's own copy.
         RuntimeHelpers.RunClassConstructor(typeof(TitleContainer).TypeHandle);
         AppContext.SetData("APP_CONTEXT_BASE_DIRECTORY", Path.Combine(AppContext.BaseDirectory, "SpaceBridge") + Path.DirectorySeparatorChar);
-        // After a game of an earlier test was disposed (SDL quit), a new GLX context crashes in Mesa under Xvfb; EGL does not.
-        SDL_SetHint("SDL_VIDEO_X11_FORCE_EGL", "1");
+        TestGames.PrepareThisThread();
         Task.Run(() =>
         {
             var deadline = DateTime.Now.AddSeconds(60);
