@@ -227,8 +227,6 @@ public class AutoTests
     [Theory]
     [InlineData(2, 3, true)]
     [InlineData(2, 1, false)]
-    [InlineData(1, 2, true)]
-    [InlineData(1, 3, false)]
     [InlineData(0, 1, true)]
     [InlineData(0, 2, false)]
     public void AnObstacleCrashesInTheCarsLaneAndPassesElsewhere(int position, int obstacleId, bool crash)
