@@ -12,7 +12,7 @@ namespace com.google.ads
         protected AdSize adSize;
         protected AdSize[] supportedSizes;
         AdListener adListener;
-        protected AppEventListener appEventListener;
+        AppEventListener appEventListener;
         SwipeableAdListener swipeableListener;
         bool ready, refreshing, destroyed;
 
@@ -43,10 +43,10 @@ namespace com.google.ads
         public bool isRefreshing() => refreshing;
 
         public void setAdListener(AdListener listener) { adListener = listener; }
-        public virtual void setAppEventListener(AppEventListener listener) { appEventListener = listener; }
+        public void setAppEventListener(AppEventListener listener) { appEventListener = listener; }
         public void setSwipeableEventListener(SwipeableAdListener listener) { swipeableListener = listener; }
 
-        public virtual void setSupportedAdSizes(AdSize[] sizes)
+        public void setSupportedAdSizes(AdSize[] sizes)
         {
             supportedSizes = sizes;
             adSize = sizes?.FirstOrDefault();

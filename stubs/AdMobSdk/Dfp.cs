@@ -36,16 +36,13 @@ namespace com.google.ads.doubleclick
         /// <summary>Resizes the served ad to one of the supported sizes.</summary>
         public void resize(AdSize size)
         {
-            if (supportedSizes == null || System.Array.IndexOf(supportedSizes, size) < 0 && !System.Linq.Enumerable.Any(supportedSizes, s => s.equals(size))) {
+            if (supportedSizes == null || !System.Linq.Enumerable.Any(supportedSizes, s => s.equals(size))) {
                 android.util.Log.w(AdService.LogTag, "resize ignored: " + size + " is not a supported size");
                 return;
             }
             adSize = size;
             layout(size.getWidthInPixels(activity), size.getHeightInPixels(activity));
         }
-
-        public override void setAppEventListener(AppEventListener listener) => base.setAppEventListener(listener);
-        public override void setSupportedAdSizes(AdSize[] sizes) => base.setSupportedAdSizes(sizes);
     }
 
     public class DfpExtras : mediation.admob.AdMobAdapterExtras
