@@ -51,5 +51,14 @@ namespace com.google.ads
             android.util.Log.i(LogTag, "Serving " + (request.isTestRequest(context) ? "a test ad" : "an ad") + " for " + adUnitId);
             return null;
         }
+
+        /// <summary>A served ad's creative fires one app event per request extra (name = key, info = value).</summary>
+        public static void SendAppEvents(Ad ad, AppEventListener listener, AdRequest request)
+        {
+            var extras = request.getExtras();
+            if (listener != null)
+                foreach (var key in extras.keySet().toArray())
+                    listener.onAppEvent(ad, (string)key, java.lang.Object.valueOf(extras.get(key)));
+        }
     }
 }

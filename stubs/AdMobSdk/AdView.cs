@@ -70,10 +70,7 @@ namespace com.google.ads
             layout(size.getWidthInPixels(activity), size.getHeightInPixels(activity));
             onAdServed();
             adListener?.onReceiveAd(this);
-            var extras = request.getExtras();
-            if (appEventListener != null)
-                foreach (var key in extras.keySet().toArray())
-                    appEventListener.onAppEvent(this, (string)key, valueOf(extras.get(key)));
+            AdService.SendAppEvents(this, appEventListener, request);
         }
 
         /// <summary>Called when an ad has been served, before the listener hears of it.</summary>

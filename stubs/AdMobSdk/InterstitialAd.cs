@@ -32,10 +32,7 @@ namespace com.google.ads
                 return;
             }
             adListener?.onReceiveAd(this);
-            var extras = request.getExtras();
-            if (appEventListener != null)
-                foreach (var key in extras.keySet().toArray())
-                    appEventListener.onAppEvent(this, (string)key, valueOf(extras.get(key)));
+            AdService.SendAppEvents(this, appEventListener, request);
         }
 
         public void show()
