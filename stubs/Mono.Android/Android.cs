@@ -43,8 +43,6 @@ namespace Android.Net
 
         public static Uri Parse(string uriString) => new Uri(uriString ?? throw new ArgumentNullException(nameof(uriString)));
 
-        public string Scheme => text.Contains(':') ? text.Substring(0, text.IndexOf(':')) : null;
-
         public override string ToString() => text;
     }
 }
@@ -74,14 +72,11 @@ namespace Android.App
         /// <summary>What Android does when it starts this activity: calls OnCreate.</summary>
         public void PerformCreate(Android.OS.Bundle savedInstanceState) => OnCreate(savedInstanceState);
 
-        /// <summary>The views on the window: the content view first, then the added ones.</summary>
+        /// <summary>The views on the window: the content view.</summary>
         public IReadOnlyList<Android.Views.View> ContentViews => contentViews;
 
         /// <summary>The intents this activity asked Android to start, in order.</summary>
         public IReadOnlyList<Android.Content.Intent> StartedIntents => startedIntents;
-
-        /// <summary>Whether the task has been moved to the back (the activity is no longer in front).</summary>
-        public bool IsTaskInBack { get; private set; }
 
         public void SetContentView(Android.Views.View view)
         {
@@ -89,11 +84,8 @@ namespace Android.App
             contentViews.Add(view);
         }
 
-        public void AddContentView(Android.Views.View view, Android.Views.ViewGroup.LayoutParams @params) => contentViews.Add(view);
-
         public bool MoveTaskToBack(bool nonRoot)
         {
-            IsTaskInBack = true;
             Console.WriteLine("Activity: moveTaskToBack(" + (nonRoot ? "true" : "false") + ")");
             return true;
         }
@@ -147,28 +139,10 @@ namespace Android.Views
 
         protected ViewGroup(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
 
-        public int ChildCount => (int)CallJava("getChildCount", "()I");
-
         public void AddView(View child) => CallJava("addView", "(Landroid/view/View;)V", child.JavaObject);
-
-        public void RemoveView(View child) => CallJava("removeView", "(Landroid/view/View;)V", child.JavaObject);
 
         public View GetChildAt(int index)
             => GetObject<View>(JavaVM.NewLocalRef(CallJava("getChildAt", "(I)Landroid/view/View;", index)), JniHandleOwnership.TransferLocalRef);
-
-        public class LayoutParams : Java.Lang.Object
-        {
-            public const int MatchParent = -1, WrapContent = -2;
-
-            public LayoutParams(int width, int height) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-            {
-                Width = width;
-                Height = height;
-            }
-
-            public int Width { get; set; }
-            public int Height { get; set; }
-        }
     }
 }
 
@@ -189,14 +163,6 @@ namespace Android.Widget
 
         protected FrameLayout(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
     }
-
-    [Register("android/widget/LinearLayout", DoNotGenerateAcw = true)]
-    public class LinearLayout : Android.Views.ViewGroup
-    {
-        public LinearLayout(Android.Content.Context context) : base(context) { }
-
-        protected LinearLayout(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-    }
 }
 
 namespace Android.Locations
@@ -210,8 +176,6 @@ namespace Android.Locations
         }
 
         protected Location(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
-        public string Provider => (string)CallJava("getProvider", "()Ljava/lang/String;");
 
         public double Latitude {
             get => (double)CallJava("getLatitude", "()D");

@@ -1,5 +1,5 @@
 // Stands for the Java side of the Android framework classes the binding reaches (Context, Activity, View, ViewGroup,
-// RelativeLayout, FrameLayout, LinearLayout, AttributeSet, DisplayMetrics, Location) inside the Java VM stand-in.
+// RelativeLayout, FrameLayout, AttributeSet, DisplayMetrics, Location) inside the Java VM stand-in.
 using System.Collections.Generic;
 
 namespace android.util
@@ -46,14 +46,12 @@ namespace android.view
 {
     public class View : java.lang.Object
     {
-        public const int VISIBLE = 0, INVISIBLE = 4, GONE = 8;
-        readonly android.content.Context context;
+        public const int VISIBLE = 0;
         int visibility = VISIBLE;
         int width, height;
 
-        public View(android.content.Context context) { this.context = context; }
+        public View(android.content.Context context) { }
 
-        public android.content.Context getContext() => context;
         public int getVisibility() => visibility;
         public int getWidth() => width;
         public int getHeight() => height;
@@ -66,7 +64,6 @@ namespace android.view
         }
 
         public void setVisibility(int visibility) { this.visibility = visibility; }
-        public ViewGroup getParent() { return parent; }
         internal ViewGroup parent;
 
         /// <summary>A click on a plain view has no handler.</summary>
@@ -87,13 +84,6 @@ namespace android.view
             children.Add(child);
         }
 
-        public void removeView(View child)
-        {
-            if (children.Remove(child))
-                child.parent = null;
-        }
-
-        public int getChildCount() => children.Count;
         public View getChildAt(int index) => index >= 0 && index < children.Count ? children[index] : null;
     }
 }
@@ -109,11 +99,6 @@ namespace android.widget
     {
         public FrameLayout(android.content.Context context) : base(context) { }
     }
-
-    public class LinearLayout : android.view.ViewGroup
-    {
-        public LinearLayout(android.content.Context context) : base(context) { }
-    }
 }
 
 namespace android.location
@@ -125,7 +110,6 @@ namespace android.location
 
         public Location(string provider) { this.provider = provider; }
 
-        public string getProvider() => provider;
         public double getLatitude() => latitude;
         public void setLatitude(double value) { latitude = value; }
         public double getLongitude() => longitude;

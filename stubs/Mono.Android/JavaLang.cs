@@ -88,9 +88,6 @@ namespace Java.Lang
     public abstract class Enum : Object
     {
         protected Enum(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
-        public string Name() => (string)CallJava("name", "()Ljava/lang/String;");
-        public int Ordinal() => (int)CallJava("ordinal", "()I");
     }
 
     [Register("java/lang/Class", DoNotGenerateAcw = true)]
@@ -111,11 +108,6 @@ namespace Java.Util
     public class Date : Java.Lang.Object
     {
         protected Date(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
-        public Date(long milliseconds) : base(IntPtr.Zero, JniHandleOwnership.DoNotTransfer)
-        {
-            CreateJava("(J)V", milliseconds);
-        }
 
         public long Time => (long)CallJava("getTime", "()J");
     }
