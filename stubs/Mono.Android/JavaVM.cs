@@ -163,7 +163,7 @@ namespace Android.Runtime
             return "L" + JavaName(t) + ";";
         }
 
-        static string Descriptor(MethodBase m)
+        internal static string Descriptor(MethodBase m)
             => "(" + string.Concat(m.GetParameters().Select(p => Descriptor(p.ParameterType))) + ")"
                + (m is MethodInfo mi ? Descriptor(mi.ReturnType) : "V");
 
@@ -617,8 +617,7 @@ namespace Android.Runtime
 
         protected override object Invoke(MethodInfo targetMethod, object[] args)
         {
-            var sig = "(" + string.Concat(targetMethod.GetParameters().Select(p => JavaVM.Descriptor(p.ParameterType))) + ")" + JavaVM.Descriptor(targetMethod.ReturnType);
-            return JavaVM.Dispatch(Target, targetMethod.Name, sig, null, args);
+            return JavaVM.Dispatch(Target, targetMethod.Name, JavaVM.Descriptor(targetMethod), null, args);
         }
 
         public override bool Equals(object obj) => obj is JavaProxy p ? ReferenceEquals(p.Target, Target) : ReferenceEquals(obj, Target);
