@@ -1,7 +1,6 @@
 using System.Collections.Generic;
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
-using Microsoft.Xna.Framework.Input.Touch;
 
 namespace Lordator.XNAEngine
 {
@@ -57,7 +56,6 @@ namespace Lordator.XNAEngine
 
         private readonly List<GameObject2D> _children = new List<GameObject2D>();
         private float _scale = 1f;
-        private int? _pressedTouchId;
 
         #endregion
 
@@ -139,56 +137,6 @@ namespace Lordator.XNAEngine
             {
                 child.Draw(renderContext);
             }
-        }
-
-        #endregion
-
-        #region Internal Methods
-
-        /// <summary>
-        /// Drops a touch that went down on the object before: its lifting will not click.
-        /// </summary>
-        internal void ForgetTouch()
-        {
-            _pressedTouchId = null;
-        }
-
-        #endregion
-
-        #region Protected Methods
-
-        /// <summary>
-        /// Follows the touches of the frame and tells whether one that went down inside the area was lifted inside it.
-        /// </summary>
-        protected bool IsClicked(RenderContext renderContext, Rectangle area)
-        {
-            var clicked = false;
-            var stillDown = false;
-            foreach (var touch in renderContext.Touches)
-            {
-                var inside = area.Contains(touch.Position);
-                if (touch.State == TouchLocationState.Pressed && inside)
-                {
-                    _pressedTouchId = touch.Id;
-                    stillDown = true;
-                }
-                else if (touch.Id == _pressedTouchId)
-                {
-                    if (touch.State == TouchLocationState.Released)
-                    {
-                        clicked = inside;
-                    }
-                    else
-                    {
-                        stillDown = true;
-                    }
-                }
-            }
-            if (!stillDown)
-            {
-                _pressedTouchId = null;
-            }
-            return clicked;
         }
 
         #endregion

@@ -1,6 +1,7 @@
 using Microsoft.Xna.Framework;
 using Microsoft.Xna.Framework.Content;
 using Microsoft.Xna.Framework.Graphics;
+using Microsoft.Xna.Framework.Input.Touch;
 using Lordator.XNAEngine.Animations;
 
 namespace Lordator.XNAEngine
@@ -89,6 +90,7 @@ namespace Lordator.XNAEngine
 
         private readonly string _assetName;
         private Texture2D _texture;
+        private int? _pressedTouchId;
 
         #endregion
 
@@ -155,6 +157,18 @@ namespace Lordator.XNAEngine
 
         #endregion
 
+        #region Internal Methods
+
+        /// <summary>
+        /// Drops a touch that went down on the object before: its lifting will not click.
+        /// </summary>
+        internal void ForgetTouch()
+        {
+            _pressedTouchId = null;
+        }
+
+        #endregion
+
         #region Protected Methods
 
         protected virtual void Clicked()
@@ -163,6 +177,44 @@ namespace Lordator.XNAEngine
             {
                 FrameAnimation.PlayAnimation();
             }
+        }
+
+        #endregion
+
+        #region Private Methods
+
+        /// <summary>
+        /// Follows the touches of the frame and tells whether one that went down inside the area was lifted inside it.
+        /// </summary>
+        private bool IsClicked(RenderContext renderContext, Rectangle area)
+        {
+            var clicked = false;
+            var stillDown = false;
+            foreach (var touch in renderContext.Touches)
+            {
+                var inside = area.Contains(touch.Position);
+                if (touch.State == TouchLocationState.Pressed && inside)
+                {
+                    _pressedTouchId = touch.Id;
+                    stillDown = true;
+                }
+                else if (touch.Id == _pressedTouchId)
+                {
+                    if (touch.State == TouchLocationState.Released)
+                    {
+                        clicked = inside;
+                    }
+                    else
+                    {
+                        stillDown = true;
+                    }
+                }
+            }
+            if (!stillDown)
+            {
+                _pressedTouchId = null;
+            }
+            return clicked;
         }
 
         #endregion
