@@ -433,15 +433,10 @@ namespace Android.Runtime
             return values;
         }
 
+        /// <summary>Calls a static method, or a constructor (NewObject), with no target.</summary>
         internal static object CallStatic(IntPtr id, JValue[] args)
         {
             var m = MemberOf(id);
-            return Invoke(m.Method, null, FromJValues(m.Signature, args));
-        }
-
-        internal static object NewObject(IntPtr kls, IntPtr ctor, JValue[] args)
-        {
-            var m = MemberOf(ctor);
             return Invoke(m.Method, null, FromJValues(m.Signature, args));
         }
 

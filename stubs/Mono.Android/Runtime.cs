@@ -75,7 +75,7 @@ namespace Android.Runtime
         public static IntPtr GetStaticObjectField(IntPtr kls, IntPtr fieldID) => JavaVM.NewLocalRef(JavaVM.GetStaticField(fieldID));
         public static void SetStaticField(IntPtr kls, IntPtr fieldID, IntPtr value) => JavaVM.SetStaticField(fieldID, JavaVM.Deref(value));
 
-        public static IntPtr NewObject(IntPtr kls, IntPtr ctor, params JValue[] args) => JavaVM.NewLocalRef(JavaVM.NewObject(kls, ctor, args));
+        public static IntPtr NewObject(IntPtr kls, IntPtr ctor, params JValue[] args) => JavaVM.NewLocalRef(JavaVM.CallStatic(ctor, args));
 
         public static IntPtr CreateInstance(Type type, string signature, params JValue[] args) => JavaVM.NewLocalRef(JavaVM.CreateInstance(type, signature, args));
 
