@@ -51,9 +51,6 @@ namespace Java.Lang
         public static T GetObject<T>(IntPtr handle, JniHandleOwnership transfer) where T : class, IJavaObject
             => (T)JavaVM.GetPeer(handle, transfer, typeof(T));
 
-        public static IJavaObject GetObject(IntPtr handle, JniHandleOwnership transfer, Type type)
-            => JavaVM.GetPeer(handle, transfer, type);
-
         public static implicit operator Object(string value)
             => value == null ? null : GetObject<Object>(JNIEnv.NewString(value), JniHandleOwnership.TransferLocalRef);
 
@@ -116,12 +113,6 @@ namespace Java.Util
     public class Calendar : Java.Lang.Object
     {
         protected Calendar(IntPtr handle, JniHandleOwnership transfer) : base(handle, transfer) { }
-
-        public static Calendar Instance => GetObject<Calendar>(JavaVM.NewLocalRef(java.util.Calendar.getInstance()), JniHandleOwnership.TransferLocalRef);
-
-        public void Set(int year, int month, int date) => CallJava("set", "(III)V", year, month, date);
-
-        public Date Time => GetObject<Date>(JavaVM.NewLocalRef(CallJava("getTime", "()Ljava/util/Date;")), JniHandleOwnership.TransferLocalRef);
     }
 }
 

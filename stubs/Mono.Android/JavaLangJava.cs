@@ -177,12 +177,8 @@ namespace java.util
     /// <summary>A Gregorian calendar in UTC holding one instant.</summary>
     public class Calendar : java.lang.Object
     {
-        DateTime instant = DateTime.UtcNow;
+        readonly DateTime instant = DateTime.UtcNow;
 
-        public static Calendar getInstance() => new Calendar();
-
-        /// <summary>set(year, month, date): month counts from 0, as in Java.</summary>
-        public void set(int year, int month, int date) => instant = new DateTime(year, month + 1, date, 0, 0, 0, DateTimeKind.Utc);
         public Date getTime() => new Date(new DateTimeOffset(instant).ToUnixTimeMilliseconds());
     }
 }
