@@ -48,17 +48,9 @@ namespace Lordator.XNAEngine
             get { return CanDraw; }
         }
 
-        protected override Rectangle Bounds
+        protected override Vector2 TouchSize
         {
-            get
-            {
-                if (!Size.HasValue)
-                {
-                    return base.Bounds;
-                }
-                var position = WorldPosition;
-                return new Rectangle((int)position.X, (int)position.Y, (int)(Size.Value.X * WorldScale), (int)(Size.Value.Y * WorldScale));
-            }
+            get { return Size ?? base.TouchSize; }
         }
 
         #endregion

@@ -72,16 +72,11 @@ namespace Lordator.XNAEngine
         }
 
         /// <summary>
-        /// The area the sprite covers in the view.
+        /// The size of the area that takes touches, before scaling: that of the part of the texture that is drawn.
         /// </summary>
-        protected virtual Rectangle Bounds
+        protected virtual Vector2 TouchSize
         {
-            get
-            {
-                var position = WorldPosition;
-                var source = SourceRect;
-                return new Rectangle((int)position.X, (int)position.Y, (int)(source.Width * WorldScale), (int)(source.Height * WorldScale));
-            }
+            get { return new Vector2(SourceRect.Width, SourceRect.Height); }
         }
 
         #endregion
@@ -125,7 +120,7 @@ namespace Lordator.XNAEngine
 
         public override void Update(RenderContext renderContext)
         {
-            if (IsTouchable && IsClicked(renderContext, Bounds))
+            if (IsTouchable && IsClicked(renderContext, new Rectangle(WorldPosition.ToPoint(), (TouchSize * WorldScale).ToPoint())))
             {
                 Clicked();
             }
