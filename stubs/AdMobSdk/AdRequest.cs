@@ -30,9 +30,9 @@ namespace com.google.ads
         public bool getPlusOneOptOut() => plusOneOptOut;
 
         public AdRequest addExtra(string key, object value) { extras.put(key, value); return this; }
-        public AdRequest setExtras(Map map) { extras.clear(); Copy(map, extras); return this; }
+        public AdRequest setExtras(Map map) { extras.clear(); if (map != null) extras.putAll(map); return this; }
         public AdRequest addMediationExtra(string key, object value) { mediationExtras.put(key, value); return this; }
-        public AdRequest setMediationExtras(Map map) { mediationExtras.clear(); Copy(map, mediationExtras); return this; }
+        public AdRequest setMediationExtras(Map map) { mediationExtras.clear(); if (map != null) mediationExtras.putAll(map); return this; }
         public AdRequest addKeyword(string keyword) { keywords.add(keyword); return this; }
         public AdRequest addKeywords(Set set) { foreach (var k in set.toArray()) keywords.add(k); return this; }
         public AdRequest setKeywords(Set set) { keywords.clear(); return set == null ? this : addKeywords(set); }
@@ -94,12 +94,6 @@ namespace com.google.ads
             map.put("u_w", (metrics.widthPixels / metrics.density).ToString("0", CultureInfo.InvariantCulture));
             map.put("u_h", (metrics.heightPixels / metrics.density).ToString("0", CultureInfo.InvariantCulture));
             return map;
-        }
-
-        static void Copy(Map from, Map to)
-        {
-            foreach (var k in from?.keySet().toArray() ?? new object[0])
-                to.put(k, from.get(k));
         }
 
         public sealed class ErrorCode : java.lang.Enum

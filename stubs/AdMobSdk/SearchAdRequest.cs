@@ -29,8 +29,7 @@ namespace com.google.ads.searchads
             var map = base.getRequestMap(context);
             if (query != null)
                 map.put("q", query);
-            foreach (var key in style.keySet().toArray())
-                map.put(key, style.get(key));
+            map.putAll(style);
             return map;
         }
 

@@ -118,6 +118,7 @@ namespace java.util
         object put(object key, object value);
         object get(object key);
         object remove(object key);
+        void putAll(Map other);
         bool containsKey(object key);
         int size();
         void clear();
@@ -129,7 +130,7 @@ namespace java.util
         readonly List<KeyValuePair<object, object>> entries = new List<KeyValuePair<object, object>>();
 
         public HashMap() { }
-        public HashMap(Map other) { foreach (var k in other.keySet().toArray()) put(k, other.get(k)); }
+        public HashMap(Map other) { putAll(other); }
 
         int IndexOf(object key) => entries.FindIndex(e => Equals(e.Key, key));
 
@@ -156,6 +157,7 @@ namespace java.util
             return old;
         }
 
+        public void putAll(Map other) { foreach (var k in other.keySet().toArray()) put(k, other.get(k)); }
         public bool containsKey(object key) => IndexOf(key) >= 0;
         public int size() => entries.Count;
         public void clear() => entries.Clear();
