@@ -477,11 +477,10 @@ namespace Android.Runtime
         {
             target = Unproxy(target);
             if (nonvirtual == null && acwClassOf.TryGetValue(target, out var cls)) {
-                var peer = PeerOf(target);
                 var javaMethod = FindMethod(target.GetType(), name, signature, false);
                 var reg = FindRegistration(cls.managedType, name, signature);
-                if (peer != null && reg.attr != null && (javaMethod == null || !reg.method.DeclaringType.IsInterface))
-                    return CallManaged(peer, target, reg.method, reg.attr, signature, args);
+                if (PeerOf(target) != null && reg.attr != null && (javaMethod == null || !reg.method.DeclaringType.IsInterface))
+                    return CallManaged(target, reg.method, reg.attr, signature, args);
             }
             var method = nonvirtual ?? FindMethod(target.GetType(), name, signature, false)
                 ?? throw new MissingMethodException("java.lang.AbstractMethodError: " + ClassOf(target).name + "." + name + signature);
@@ -521,7 +520,7 @@ namespace Android.Runtime
             throw new InvalidCastException("java.lang.ClassCastException: " + ClassOf(value).getName() + " cannot be cast to " + JavaName(type));
         }
 
-        static object CallManaged(IJavaObject peer, object target, MethodInfo registered, RegisterAttribute reg, string signature, object[] args)
+        static object CallManaged(object target, MethodInfo registered, RegisterAttribute reg, string signature, object[] args)
         {
             var parts = reg.Connector.Split(':', 2);
             var connectorType = parts.Length > 1 ? Type.GetType(parts[1].Trim(), true) : registered.DeclaringType;
