@@ -1,8 +1,6 @@
 extern alias Auto;
 using System;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using Lordator.Common;
 using Lordator.Games;
 using Lordator.XNAEngine;
@@ -36,10 +34,7 @@ public class AutoStart : IDisposable
     {
         // The activity first: the Java VM stand-in looks for the app's jars in the program's folder when first asked.
         new AndroidGameActivity().PerformCreate(null);
-        // MonoGame keeps the folder it first sees for Content/ (the test's, which holds both games' content).
-        RuntimeHelpers.RunClassConstructor(typeof(TitleContainer).TypeHandle);
-        AppContext.SetData("APP_CONTEXT_BASE_DIRECTORY", Path.Combine(AppContext.BaseDirectory, "Auto") + Path.DirectorySeparatorChar);
-        TestGames.PrepareThisThread();
+        TestGames.PrepareThisThread("Auto");
         Game = new Game1();
         // Xvfb's GL offers at most 4 samples, as Space Bridge's activity allows for.
         var graphics = (GraphicsDeviceManager)Game.Services.GetService(typeof(IGraphicsDeviceManager));

@@ -1,8 +1,6 @@
 extern alias SpaceBridge;
 using System;
-using System.IO;
 using System.Linq;
-using System.Runtime.CompilerServices;
 using System.Runtime.InteropServices;
 using System.Threading;
 using System.Threading.Tasks;
@@ -44,11 +42,7 @@ public class SpaceBridgeStart : IDisposable
 
     public SpaceBridgeStart()
     {
-        // MonoGame keeps the folder it first sees for Content/ (the test's, which holds both games' content);
-        // the scene data is read from Space Bridge's own copy.
-        RuntimeHelpers.RunClassConstructor(typeof(TitleContainer).TypeHandle);
-        AppContext.SetData("APP_CONTEXT_BASE_DIRECTORY", Path.Combine(AppContext.BaseDirectory, "SpaceBridge") + Path.DirectorySeparatorChar);
-        TestGames.PrepareThisThread();
+        TestGames.PrepareThisThread("SpaceBridge");
         Task.Run(() =>
         {
             var deadline = DateTime.Now.AddSeconds(60);
